@@ -26,8 +26,13 @@ namespace LibertyLauncher.Properties
             set
             {
                 this["CommandLine"] = value;
+                // Mono's bindings follow this event rather than PropertyChanged.
+                if (this.CommandLineChanged != null)
+                    this.CommandLineChanged(this, global::System.EventArgs.Empty);
             }
         }
+
+        public event global::System.EventHandler CommandLineChanged;
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
