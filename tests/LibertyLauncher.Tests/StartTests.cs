@@ -9,8 +9,11 @@ namespace LibertyLauncher.Tests
         [Fact]
         public void StartFailsWithGtaMessageWhereTheGameIsMissing()
         {
-            Exception e = Assert.Throws<Exception>(() => new Main());
-            Assert.Equal("Der LibertyLauncher konnte GTA 4 auf diesem Rechner nicht finden", e.Message);
+            using (new RegistryValue(@"SOFTWARE\Rockstar Games\Grand Theft Auto IV", "InstallFolder", "/nowhere"))
+            {
+                Exception e = Assert.Throws<Exception>(() => new Main());
+                Assert.Equal("Der LibertyLauncher konnte GTA 4 auf diesem Rechner nicht finden", e.Message);
+            }
         }
     }
 }
