@@ -63,23 +63,29 @@ namespace LibertyLauncher.Tests
         }
 
         /// <summary>
-        /// While the code under test runs, answers the first form of that title that it opens;
-        /// returns the answer's timer, which the caller disposes.
+        /// While the code under test pumps messages, runs the action once the condition holds;
+        /// returns its timer, which the caller disposes.
         /// </summary>
-        public static System.Windows.Forms.Timer Answer(string title, Action<Form> answer)
+        public static System.Windows.Forms.Timer When(Func<bool> condition, Action action)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
-                if (form != null)
+                if (condition())
                 {
                     timer.Stop();
-                    answer(form);
+                    action();
                 }
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>Answers the first form of that title that the code under test opens.</summary>
+        public static System.Windows.Forms.Timer Answer(string title, Action<Form> answer)
+        {
+            Func<Form> form = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+            return When(() => form() != null, () => answer(form()));
         }
 
         /// <summary>

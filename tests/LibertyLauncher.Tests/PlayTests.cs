@@ -18,22 +18,12 @@ namespace LibertyLauncher.Tests
         /// <summary>Clicks "Spielen" and runs the action once while the launcher tracks the game.</summary>
         private static void Play(Main main, Action whilePlaying)
         {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                if (Launcher.Get<GTA.GTA>(main, "game").IsRunning)
-                {
-                    timer.Stop();
-                    whilePlaying();
-                }
-            };
-            timer.Start();
-            Launcher.Get<Button>(main, "buttonPlay").PerformClick();
-            timer.Dispose();
+            using (Launcher.When(() => Launcher.Get<GTA.GTA>(main, "game").IsRunning, whilePlaying))
+                Launcher.Get<Button>(main, "buttonPlay").PerformClick();
         }
 
         [Fact]
-        public void PlayStartsTheGameWithTheCommandLineAndComesBack()
+        public void PlayStartsTheGameWithTheSavedCommandLine()
         {
             string folder = (string)Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Rockstar Games\Grand Theft Auto IV").GetValue("InstallFolder");
             Settings.Default.CommandLine = "-windowed -norestrictions";
