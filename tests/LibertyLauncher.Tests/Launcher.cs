@@ -46,7 +46,7 @@ namespace LibertyLauncher.Tests
 
         public static object Call(object o, string method, params object[] args)
         {
-            MethodInfo m = o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            MethodInfo m = o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
             try
             {
                 return m.Invoke(o, args);
