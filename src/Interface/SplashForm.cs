@@ -11,5 +11,14 @@ namespace LibertyLauncher.Interface
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The caller blocks on its downloads right after Show, so the splash paints itself first.
+        /// </summary>
+        public new void Show()
+        {
+            base.Show();
+            Application.DoEvents();
+        }
     }
 }

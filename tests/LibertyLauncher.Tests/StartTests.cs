@@ -15,6 +15,7 @@ namespace LibertyLauncher.Tests
             using (Main main = Launcher.Open())
             {
                 Assert.True(Launcher.Get<Panel>(main, "panelStart").Visible);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is SplashForm);
                 Assert.Equal("Version " + Launcher.Version, Launcher.Get<Label>(main, "labelVersion").Text);
             }
         }
