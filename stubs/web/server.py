@@ -17,8 +17,9 @@ NAMES = ("Version", "Feed")
 class Handler(http.server.BaseHTTPRequestHandler):
     def do_GET(self):
         url = urllib.parse.urlsplit(self.path)
-        path = os.path.join(sys.argv[1], url.path.lstrip("/"))
-        if url.hostname != HOST or url.path.lstrip("/") not in NAMES or not os.path.isfile(path):
+        name = url.path.lstrip("/")
+        path = os.path.join(sys.argv[1], name)
+        if url.hostname != HOST or name not in NAMES or not os.path.isfile(path):
             self.send_error(404)
             return
         with open(path, "rb") as f:
