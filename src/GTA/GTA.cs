@@ -14,7 +14,7 @@ namespace LibertyLauncher.GTA
 
         [DllImportAttribute("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
         private static extern bool SetProcessWorkingSetSize(IntPtr proc,
-            int min, int max);
+            IntPtr min, IntPtr max);
 
         private string gtaParams = "";
         private string gtaFileName = "";
@@ -81,7 +81,7 @@ namespace LibertyLauncher.GTA
                 return false;
 
             // Passing -1 for both sizes asks Windows to trim the game's working set.
-            SetProcessWorkingSetSize(this.gta4.Handle, -1, -1);
+            SetProcessWorkingSetSize(this.gta4.Handle, new IntPtr(-1), new IntPtr(-1));
 
             return true;
         }
@@ -95,7 +95,7 @@ namespace LibertyLauncher.GTA
 
                 if (Process.GetProcessesByName("RGSC").Length == 0)
                 {
-                    Process.Start(this.rgscFileName, "/silent");
+                    Process.Start(this.rgscFileName, "/silent")?.Dispose();
                     // If the client was not running, this pauses 20 × 100 ms = 2 s. DoEvents keeps
                     // the form responsive meanwhile.
                     for (int e = 0; e < 20; e++)
@@ -115,8 +115,9 @@ namespace LibertyLauncher.GTA
                 if (p.Start())
                 {
                     // The tracked process is looked up by the name GTAIV rather than kept from p.
-                    // This waits up to 200 × 100 ms = 20 s for it to appear.
-                    for (int e = 0; e < 200; e++)
+                    // This waits at least 200 × 100 ms = 20 s, and as long as p still runs, for it
+                    // to appear.
+                    for (int e = 0; e < 200 || !p.HasExited; e++)
                     {
                         Thread.Sleep(100);
                         Application.DoEvents();
@@ -131,6 +132,7 @@ namespace LibertyLauncher.GTA
                         this.gta4.PriorityBoostEnabled = true;
                     }
                 }
+                p.Dispose();
             }
             catch (Exception e)
             {

@@ -146,7 +146,7 @@ namespace LibertyLauncher.Interface
 
         [DllImport("kernel32.dll")]
         private static extern bool SetProcessWorkingSetSize(
-			IntPtr proc, int min, int max );
+			IntPtr proc, IntPtr min, IntPtr max );
 
 
         private DesktopWindowManager.Margins glassMargins = new DesktopWindowManager.Margins();
@@ -237,6 +237,7 @@ namespace LibertyLauncher.Interface
                 if (key != null)
                 {
                     objArg = key.GetValue("Path");
+                    key.Close();
                 }
 
                 // The MSInfo "Path" value is a full file path. The fallback "Shared Tools
@@ -248,6 +249,7 @@ namespace LibertyLauncher.Interface
                     if (key != null)
                     {
                         objArg = key.GetValue("MSInfo");
+                        key.Close();
 
                         if (objArg != null)
                         {
@@ -305,6 +307,7 @@ namespace LibertyLauncher.Interface
                 SolidBrush b = new SolidBrush(Color.Black);
                 e.Graphics.FillRectangle(b,
                     0, 0, this.ClientSize.Width, this.ClientSize.Height);
+                b.Dispose();
             }
         }
 
@@ -412,7 +415,7 @@ namespace LibertyLauncher.Interface
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
-            SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, -1, -1);
+            SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, new IntPtr(-1), new IntPtr(-1));
         }
 
         private void buttonPlay_Click(object sender, EventArgs e)

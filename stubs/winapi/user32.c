@@ -5,9 +5,9 @@
  */
 #include <stdio.h>
 
-int SetProcessWorkingSetSize(void *process, int minimum, int maximum)
+int SetProcessWorkingSetSize(void *process, long minimum, long maximum)
 {
-    fprintf(stderr, "SetProcessWorkingSetSize(%p, %d, %d)\n", process, minimum, maximum);
+    fprintf(stderr, "SetProcessWorkingSetSize(%p, %ld, %ld)\n", process, minimum, maximum);
     return 1;
 }
 
