@@ -29,11 +29,11 @@ namespace LibertyLauncher.GTA
             {
                 // If the key is missing, the exception is swallowed and the path stays unset, so
                 // the existence check below throws instead.
-                RegistryKey rgta = Registry.LocalMachine.OpenSubKey(
+                RegistryKey gtaKey = Registry.LocalMachine.OpenSubKey(
                     @"SOFTWARE\Rockstar Games\Grand Theft Auto IV");
-                this.gtaFileName = rgta.GetValue("InstallFolder", "") +
+                this.gtaFileName = gtaKey.GetValue("InstallFolder", "") +
                     @"\LaunchGTAIV.exe";
-                rgta.Close();
+                gtaKey.Close();
             }
             catch { }
             if (!File.Exists(this.gtaFileName))
@@ -42,11 +42,11 @@ namespace LibertyLauncher.GTA
 
             try
             {
-                RegistryKey rrg = Registry.LocalMachine.OpenSubKey(
+                RegistryKey rgscKey = Registry.LocalMachine.OpenSubKey(
                     @"SOFTWARE\Rockstar Games\Rockstar Games Social Club");
-                this.rgscFileName = rrg.GetValue("InstallFolder", "") +
+                this.rgscFileName = rgscKey.GetValue("InstallFolder", "") +
                     @"\RGSCLauncher.exe";
-                rrg.Close();
+                rgscKey.Close();
             }
             catch { }
             if (!File.Exists(this.rgscFileName))
