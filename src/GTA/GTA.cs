@@ -98,7 +98,7 @@ namespace LibertyLauncher.GTA
                     Process.Start(this.rgscFileName, "/silent")?.Dispose();
                     // If the client was not running, this pauses 20 × 100 ms = 2 s. DoEvents keeps
                     // the form responsive meanwhile.
-                    for (int e = 0; e < 20; e++)
+                    for (int i = 0; i < 20; i++)
                     {
                         Thread.Sleep(100);
                         Application.DoEvents();
@@ -117,7 +117,7 @@ namespace LibertyLauncher.GTA
                     // The tracked process is looked up by the name GTAIV rather than kept from p.
                     // This waits at least 200 × 100 ms = 20 s, and as long as p still runs, for it
                     // to appear.
-                    for (int e = 0; e < 200 || !p.HasExited; e++)
+                    for (int i = 0; i < 200 || !p.HasExited; i++)
                     {
                         Thread.Sleep(100);
                         Application.DoEvents();
