@@ -218,7 +218,7 @@ namespace LibertyLauncher.Interface
                 && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
         }
 
-        #region System-Info-MachineInfo
+        #region System-Info
 
         /// <summary>
         /// Returns true only when the resolved file exists. strPath is empty or unverified
